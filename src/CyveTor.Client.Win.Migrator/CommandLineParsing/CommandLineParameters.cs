@@ -8,7 +8,7 @@ namespace CyveTor.Client.Win.Migrator.CommandLineParsing
 
         public static readonly CommandLineParameter TempDir = new CommandLineParameter("--tempDir", true);
 
-        public static readonly CommandLineParameter Profiler = new CommandLineParameter("--startProfiler", false);
+        public static readonly CommandLineParameter StartProfiler = new CommandLineParameter("--startProfiler", false);
 
         public static readonly CommandLineParameter Password = new CommandLineParameter("--password", true);
 
@@ -19,7 +19,7 @@ namespace CyveTor.Client.Win.Migrator.CommandLineParsing
             DataDir,
             LogsDir,
             TempDir,
-            Profiler,
+            StartProfiler,
             Password,
             SourceDatabaseFile
         };
